@@ -1,0 +1,34 @@
+namespace CReports.CRTemplates.en {
+    /// <summary>
+    /// Wrapper for the English depo load limits layout.
+    /// </summary>
+    public class ReportLoadLimitsDepo : CrystalDecisions.CrystalReports.Engine.ReportClass {
+        
+        public ReportLoadLimitsDepo() {
+        }
+        
+        public override string ResourceName {
+            get {
+                return "ReportLoadLimitsDepo.rpt";
+            }
+            set {
+            }
+        }
+        
+        public override bool NewGenerator {
+            get {
+                return true;
+            }
+            set {
+            }
+        }
+        
+        public override string FullResourceName {
+            get {
+                return "CReports.CRTemplates.en.ReportLoadLimitsDepo.rpt";
+            }
+            set {
+            }
+        }
+    }
+}
