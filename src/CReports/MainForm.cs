@@ -282,7 +282,7 @@ namespace CReports
                 this.Text = GetString("TITLE_GROUP_MESSAGES") + " [" +
                     GetDateFromXml("Params", "DateFrom") + " - " + GetDateFromXml("Params", "DateTo") + "]";
 
-                ShowReport(System.Windows.Forms.Application.StartupPath + GetTemplate("ReportChannelMessages.rpt"), "ROOT_MESSAGES");
+                ShowReport(System.Windows.Forms.Application.StartupPath + GetTemplate("ReportGroupMessages.rpt"), "ROOT_MESSAGES");
             }
             else
             {
@@ -306,7 +306,7 @@ namespace CReports
                 this.Text = GetString("TITLE_CHANNEL_MESSAGES") + " [" +
                     GetDateFromXml("Params", "DateFrom") + " - " + GetDateFromXml("Params", "DateTo") + "]";
 
-                ShowReport(System.Windows.Forms.Application.StartupPath + GetTemplate("ReportGroupMessages.rpt"), "ROOT_MESSAGES");
+                ShowReport(System.Windows.Forms.Application.StartupPath + GetTemplate("ReportChannelMessages.rpt"), "ROOT_MESSAGES");
             }
             else
             {
