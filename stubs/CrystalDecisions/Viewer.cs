@@ -2,6 +2,7 @@
 // that shows the report's text.
 namespace CrystalDecisions.Windows.Forms
 {
+    using System;
     using System.Windows.Forms;
     using CrystalDecisions.ReportSource;
 
@@ -9,6 +10,7 @@ namespace CrystalDecisions.Windows.Forms
     {
         private readonly ToolStrip toolStrip = new ToolStrip();
         private readonly TextBox view = new TextBox();
+        private bool loaded;
 
         public CrystalReportViewer()
         {
@@ -29,6 +31,17 @@ namespace CrystalDecisions.Windows.Forms
         {
             IReportSource report = ReportSource as IReportSource;
             view.Text = report != null ? report.Render().Replace("\n", "\r\n") : "";
+        }
+
+        // Load is raised once, as on Windows; Mono raises it again when the form is closed while
+        // this control is being created.
+        protected override void OnLoad(EventArgs e)
+        {
+            if (!loaded)
+            {
+                loaded = true;
+                base.OnLoad(e);
+            }
         }
 
         protected override void OnLayout(LayoutEventArgs e)
