@@ -30,7 +30,7 @@ namespace CrystalDecisions.Windows.Forms
         public void RefreshReport()
         {
             IReportSource report = ReportSource as IReportSource;
-            view.Text = report != null ? report.Render().Replace("\n", "\r\n") : "";
+            view.Text = report != null ? report.Render() : "";
         }
 
         // Load is raised once, as on Windows; Mono raises it again when the form is closed while
