@@ -25,7 +25,9 @@ namespace ReportViewer
                 ? (REPORT_SUBTYPE)Enum.Parse(typeof(REPORT_SUBTYPE), args[4])
                 : REPORT_SUBTYPE.REPORT_SUBTYPE_NONE;
 
-            Application.Run(new MainForm(args[0], args[1], type, int.Parse(args[3]), subtype));
+            // Shown as a dialog, the way a host shows its viewer: a window that closes while it loads
+            // then ends the program, where under Mono Application.Run would wait on with no window.
+            new MainForm(args[0], args[1], type, int.Parse(args[3]), subtype).ShowDialog();
             return 0;
         }
     }

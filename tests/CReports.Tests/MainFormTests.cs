@@ -31,19 +31,26 @@ namespace CReports.Tests
             Queue<string> files = new Queue<string>(saveAs);
             Ui.Run(() =>
             {
+                // As the start program shows it; a window that stays open is read, used and closed.
                 MainForm form = new MainForm(report.Xml, report.Xsd, type, locale, subtype);
-                form.Show();
-                seen.Closed = form.IsDisposed || !form.Visible;
-                seen.Title = form.Text;
-                if (!seen.Closed)
+                bool testCloses = false;
+                form.FormClosed += (sender, e) => seen.Closed |= !testCloses;
+                form.Shown += (sender, e) =>
                 {
+                    if (seen.Closed)
+                    {
+                        return;
+                    }
                     seen.Text = Ui.ViewerText(form);
                     if (act != null)
                     {
                         act(form);
                     }
+                    testCloses = true;
                     form.Close();
-                }
+                };
+                form.ShowDialog();
+                seen.Title = form.Text;
             }, dialog =>
             {
                 string message = Ui.MessageText(dialog);
