@@ -7,7 +7,6 @@ namespace CReports.Tests
     using System.Reflection;
     using System.Threading;
     using System.Windows.Forms;
-    using Xunit;
 
     /// <summary>
     /// Opens MainForm as the host program does, on a UI thread of its own, and answers the dialogs
