@@ -27,7 +27,11 @@ namespace ReportViewer
 
             // Shown as a dialog, the way a host shows its viewer: a window that closes while it loads
             // then ends the program, where under Mono Application.Run would wait on with no window.
-            new MainForm(args[0], args[1], type, int.Parse(args[3]), subtype).ShowDialog();
+            // A dialog is not disposed when it closes, so the host disposes it.
+            using (MainForm form = new MainForm(args[0], args[1], type, int.Parse(args[3]), subtype))
+            {
+                form.ShowDialog();
+            }
             return 0;
         }
     }

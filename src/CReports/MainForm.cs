@@ -1143,6 +1143,11 @@ namespace CReports
             }
             catch
             {
+                // The reader is still open when the validation handler throws inside the loop.
+                if (reader != null)
+                {
+                    reader.Close();
+                }
                 GC.Collect();
                 return false;
             }
@@ -1181,13 +1186,21 @@ namespace CReports
             // A separate reader without schema validation, used only to fetch one attribute for
             // the window title.
             XmlReader reader = XmlReader.Create(XMLPath, xmlReaderSettings);
-            reader.ReadToFollowing(node);
-            // Expects the attribute to start "yyyy-MM-dd" and reorders it to "dd.MM.yyyy", taking
-            // the day at offset 8, the month at 5 and the year at 0. If the node is not found,
-            // ReadToFollowing leaves the reader with no attribute, GetAttribute returns null and
-            // this line throws. A value shorter than 10 characters also throws.
-            string res = reader.GetAttribute(atribute).Substring(8, 2) + "." + reader.GetAttribute(atribute).Substring(5, 2) + "." + reader.GetAttribute(atribute).Substring(0, 4);
-            reader.Close();
+            string res;
+            try
+            {
+                reader.ReadToFollowing(node);
+                // Expects the attribute to start "yyyy-MM-dd" and reorders it to "dd.MM.yyyy", taking
+                // the day at offset 8, the month at 5 and the year at 0. If the node is not found,
+                // ReadToFollowing leaves the reader with no attribute, GetAttribute returns null and
+                // this line throws. A value shorter than 10 characters also throws.
+                res = reader.GetAttribute(atribute).Substring(8, 2) + "." + reader.GetAttribute(atribute).Substring(5, 2) + "." + reader.GetAttribute(atribute).Substring(0, 4);
+            }
+            finally
+            {
+                // Closed whether or not the line above throws.
+                reader.Close();
+            }
 
             GC.Collect();
             return res;
@@ -1239,11 +1252,15 @@ namespace CReports
         // Dispose
         protected override void Dispose(bool disposing)
         {
-            // Only the designer container is disposed here; the report object and the viewer are
-            // not touched by this method.
+            // The designer container is disposed and the loaded report is closed here; the viewer
+            // is not touched by this method.
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
+            }
+            if (disposing && (CurrentReportObj != null))
+            {
+                CurrentReportObj.Close();
             }
             base.Dispose(disposing);
         }

@@ -36,6 +36,13 @@ namespace CrystalDecisions.CrystalReports.Engine
             ReportClientDocument.DatabaseController.Database.Tables.Add(new Table(new ConnectionInfo(attributes)));
         }
 
+        // Releases the loaded template and its tables.
+        public void Close()
+        {
+            reportPath = null;
+            ReportClientDocument = null;
+        }
+
         // Every format gets the report's text.
         public void ExportToDisk(ExportFormatType formatType, string fileName)
         {

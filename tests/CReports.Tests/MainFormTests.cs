@@ -51,6 +51,7 @@ namespace CReports.Tests
                 };
                 form.ShowDialog();
                 seen.Title = form.Text;
+                form.Dispose();
             }, dialog =>
             {
                 string message = Ui.MessageText(dialog);
