@@ -114,7 +114,7 @@ namespace CReports
         private void LoadNeededReport()
         {
             // Switch report type
-            switch ((REPORT_TYPE)reportType)
+            switch (reportType)
             {
                 case REPORT_TYPE.REPORT_TYPE_NONE:
                     {
@@ -429,7 +429,7 @@ namespace CReports
             // Stays empty unless validation succeeds; the title assignment after the switch uses
             // it either way.
             string title = "";
-            switch ((REPORT_SUBTYPE)loadLimitType)
+            switch (loadLimitType)
             {
                 case REPORT_SUBTYPE.REPORT_SUBTYPE_LOAD_LIMITS_DEPO:
                 {
@@ -487,7 +487,7 @@ namespace CReports
         private void LoadCorr_Limits(REPORT_SUBTYPE loadLimitType)
         {
             string title = "";
-            switch ((REPORT_SUBTYPE)loadLimitType)
+            switch (loadLimitType)
             {
                 case REPORT_SUBTYPE.REPORT_SUBTYPE_CORR_LIMITS_DEPO:
                     {
