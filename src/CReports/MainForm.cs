@@ -865,15 +865,10 @@ namespace CReports
             {
                 // Add drop-down list of buttons to export 
                 ToolStripDropDownButton button = new ToolStripDropDownButton(Resource1.floppy2.ToBitmap());
-                ToolStripButton btnWord = new ToolStripButton();
                 button.DropDownItems.Add(GetString("WORD"), Resource1.word.ToBitmap(), new EventHandler(wordButton_Clicked));
-                ToolStripButton btnExcel = new ToolStripButton();
                 button.DropDownItems.Add(GetString("EXCEL"), Resource1.excel.ToBitmap(), new EventHandler(excelButton_Clicked));
-                ToolStripButton btnPdf = new ToolStripButton();
                 button.DropDownItems.Add(GetString("PDF"), Resource1.pdf.ToBitmap(), new EventHandler(pdfButton_Clicked));
-                ToolStripButton btnXml = new ToolStripButton();
                 button.DropDownItems.Add(GetString("XML"), Resource1.xml.ToBitmap(), new EventHandler(xmlButton_Clicked));
-                ToolStripButton btnCR = new ToolStripButton();
                 // This icon is passed directly, without the ToBitmap conversion used for the other
                 // entries.
                 button.DropDownItems.Add(GetString("CR"), Resource1.Crystal_Report, new EventHandler(CRButton_Clicked));
