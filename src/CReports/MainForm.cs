@@ -16,7 +16,6 @@ namespace CReports
     using CReports.CRTemplates.ru;
     using CReports.CRTemplates.en;
     using System.IO;
-    using CReports;
 
     /// <summary>
     /// Report viewer window. It is built for one report type and subtype, validates the XML against
