@@ -18,6 +18,14 @@ namespace CReports.Tests
         static Ui()
         {
             Directory.SetCurrentDirectory(Path.GetDirectoryName(Application.StartupPath));
+            // Mono's file dialog opens in the folder it last closed in, kept in ~/.mono/mwf_config; where
+            // that folder is gone it falls back to ~/Desktop and can refuse to save when there is none. The
+            // tests open it in the current directory instead.
+            Type config = typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig");
+            if (config != null)
+            {
+                config.GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", Directory.GetCurrentDirectory() });
+            }
         }
 
         // Runs body on a new STA thread; every message box or file dialog that opens meanwhile is
